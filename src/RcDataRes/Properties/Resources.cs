@@ -26,8 +26,7 @@ namespace RcData.Properties {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Valletra.RCPlugin.RcData.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("Valletra.RCPlugin.RcData.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
